@@ -1,3 +1,5 @@
+using Win32Interop;
+
 namespace GdiInterop
 {
     internal class GdiNativeMethods
