@@ -18,13 +18,6 @@ namespace Sunisoft.IrisSkin.Design
 
         #region 编辑函数
         /// <summary>
-        /// 获取集合项的类型
-        /// </summary>
-        protected override Type CreateCollectionItemType()
-        {
-            return typeof(SkinCollectionItem);
-        }
-        /// <summary>
         /// 编辑样式集合；集合为空时新建一个
         /// </summary>
         public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
