@@ -38,7 +38,8 @@ public class SkinTests
         var editor = (UITypeEditor)TypeDescriptor.GetEditor(typeof(SkinCollection), typeof(UITypeEditor));
         Assert.IsType<Sunisoft.IrisSkin.Design.SkinCollectionDesigner>(editor);
 
-        object result = editor.EditValue(new EditorHost(), new EditorHost(), existing ? new SkinCollection() : null);
+        var host = new EditorHost();
+        object result = editor.EditValue(host, host, existing ? new SkinCollection() : null);
 
         var skins = Assert.IsType<SkinCollection>(result);
         Assert.Equal(2, skins.Count);
