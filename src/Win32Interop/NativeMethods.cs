@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 namespace Win32Interop
 {
@@ -58,7 +57,7 @@ namespace Win32Interop
         public static extern int GetWindowText(IntPtr p0, System.Text.StringBuilder p1, int p2);  // GetWindowText
 
         [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "PeekMessage", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-        public static extern bool PeekMessage(ref Message p0, IntPtr p1, uint p2, uint p3, uint p4);  // PeekMessage
+        public static extern bool PeekMessage(ref NativeMessage p0, IntPtr p1, uint p2, uint p3, uint p4);  // PeekMessage
 
         [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "PeekMessage", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
         public static extern bool PeekMessage(ref NativeMessage p0, int p1, uint p2, uint p3, uint p4);  // PeekMessage (MSG)
@@ -85,10 +84,10 @@ namespace Win32Interop
         public static extern bool PostMessage(IntPtr p0, uint p1, uint p2, uint p3);  // PostMessage (uint)
 
         [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "SetWindowsHookEx", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-        public static extern IntPtr SetWindowsHookEx(int p0, HookProc p1, int p2, int p3);  // SetWindowsHookEx
+        public static extern IntPtr SetWindowsHookEx(int p0, HookProc p1, IntPtr p2, int p3);  // SetWindowsHookEx
 
         [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "SetWindowsHookEx", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-        public static extern IntPtr SetWindowsHookEx(int p0, LowLevelHookProc p1, int p2, int p3);  // SetWindowsHookEx
+        public static extern IntPtr SetWindowsHookEx(int p0, LowLevelHookProc p1, IntPtr p2, int p3);  // SetWindowsHookEx
 
         [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "CallNextHookEx", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
         public static extern IntPtr CallNextHookEx(IntPtr p0, int p1, IntPtr p2, IntPtr p3);  // CallNextHookEx
