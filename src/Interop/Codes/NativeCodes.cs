@@ -2,29 +2,29 @@ namespace Interop.Codes
 {
 	internal class NativeCodes
 	{
-		public const uint Code4864 = 4864u;
+		public const uint TCM_FIRST = 4864u;
 
-		public const uint Code4866 = 4866u;
+		public const uint TCM_GETIMAGELIST = 4866u;
 
-		public const uint Code4867 = 4867u;
+		public const uint TCM_SETIMAGELIST = 4867u;
 
-		public const uint Code4868 = 4868u;
+		public const uint TCM_GETITEMCOUNT = 4868u;
 
-		public const uint Code4869 = 4869u;
+		public const uint TCM_GETITEMA = 4869u;
 
 		public const uint Code4960 = 4960u;
 
-		public const uint Code4870 = 4870u;
+		public const uint TCM_SETITEMA = 4870u;
 
 		public const uint Code4961 = 4961u;
 
-		public const uint Code4871 = 4871u;
+		public const uint TCM_INSERTITEMA = 4871u;
 
 		public const uint Code4962 = 4962u;
 
-		public const uint Code4872 = 4872u;
+		public const uint TCM_DELETEITEM = 4872u;
 
-		public const uint Code4873 = 4873u;
+		public const uint TCM_DELETEALLITEMS = 4873u;
 
 		public const uint Code4880 = 4880u;
 
@@ -64,12 +64,12 @@ namespace Interop.Codes
 
 		public const uint Code4947 = 4947u;
 
-		public const uint Code4096 = 4096u;
+		public const uint LVM_FIRST = 4096u;
 
-		public const uint Code4127 = 4127u;
+		public const uint LVM_GETHEADER = 4127u;
 
-		public const uint Code4608 = 4608u;
+		public const uint HDM_FIRST = 4608u;
 
-		public const uint Code4615 = 4615u;
+		public const uint HDM_GETITEMRECT = 4615u;
 	}
 }
