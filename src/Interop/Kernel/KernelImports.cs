@@ -9,10 +9,10 @@ namespace Interop.Kernel
 		public static extern int GetLastError();
 
 		[DllImport("kernel32.DLL", EntryPoint = "LoadLibrary", SetLastError = false, CharSet = CharSet.Auto, ExactSpelling = false)]
-		public static extern IntPtr LoadLibrary(string p0);
+		public static extern IntPtr LoadLibrary(string fileName);
 
 		[DllImport("kernel32.DLL", EntryPoint = "FreeLibrary", SetLastError = false, CharSet = CharSet.Auto, ExactSpelling = false)]
-		public static extern bool FreeLibrary(IntPtr p0);
+		public static extern bool FreeLibrary(IntPtr hModule);
 
 		[DllImport("kernel32.DLL", EntryPoint = "GetCurrentThread", SetLastError = false, CharSet = CharSet.Auto, ExactSpelling = false)]
 		public static extern IntPtr GetCurrentThread();
